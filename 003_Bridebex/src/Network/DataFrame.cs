@@ -109,7 +109,7 @@ namespace Bridebex.Network
 
 			// The summary builder must exist before parseItems, because each parsed row is logged
 			// into it.
-			summaryBuilder = new DataFrameSummaryBuilder(this, (!this.suppressSummary), config.getConfigBool(ConfigOptions.SuppressDesc), getFSOD());
+			summaryBuilder = new DataFrameSummaryBuilder(this, (!this.suppressSummary), !config.getConfigBool(ConfigOptions.SuppressDesc), getFSOD());
 			
 			parseItems(lines);
 
@@ -541,7 +541,7 @@ namespace Bridebex.Network
 
 			if (this.types[col] == DataFrame.dataTypes.Date && integerDates)
 			{
-			   returnCell = int.Parse((string)returnCell);
+			   returnCell = Convert.ToInt32(returnCell);
 			}
 
 			return returnCell;

@@ -174,11 +174,11 @@ namespace Bridebex.Network
 				//Turns out all we need to do is ignore the RFC2616 ServicePoint defaults instead of trying to hack keep alive
 
 				ServicePoint sp = httpWebReq.ServicePoint;
-				// This sets a non-public ServicePoint member through reflection, so it depends on
-				// that member existing in the running framework. If it is absent, prop is null and
-				// SetValue throws.
+				// This sets a non-public ServicePoint member through reflection; a framework
+				// without it (Mono) skips the set.
 				PropertyInfo prop = sp.GetType().GetProperty("HttpBehaviour", BindingFlags.Instance | BindingFlags.NonPublic);
-				prop.SetValue(sp, (byte)0, null);
+				if (prop != null)
+					prop.SetValue(sp, (byte)0, null);
 
 				if (log != null)
 				{

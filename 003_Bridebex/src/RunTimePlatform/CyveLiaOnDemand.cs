@@ -1041,9 +1041,9 @@ namespace Bridebex.RunTimePlatform
             {
                 Thread.Sleep(20);
             }
-            // A separate thread marks the frame done once parsing ends, so a non-blocking caller
-            // can poll isDone.
-            Thread finalizeThread = new Thread(FinalizeDataFrame);
+            // A separate thread marks the frame done once parsing ends (after reporting the
+            // result when logResults is on), so a non-blocking caller can poll isDone.
+            Thread finalizeThread = new Thread(logResults ? RunLoggingFactlet : (ParameterizedThreadStart)FinalizeDataFrame);
             finalizeThread.Start(stats);
             return stats;
         }

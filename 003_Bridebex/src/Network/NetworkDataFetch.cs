@@ -1,0 +1,167 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Linq;
+using System.Net;
+using System.Text;
+using Bridebex.CustomEncoder;
+using Bridebex.Interfaces;
+using Bridebex.OTP;
+
+namespace Bridebex.Network
+{
+    /// <summary>
+    /// Sends data requests to one service through a pool of TaltelorWebClients. The URL parameters
+    /// (client, version, factlet) go in the query string; the request's own parameters go in a
+    /// form POST, or in the query string too for the services read with GET. Failures are retried
+    /// up to HTTPSRetries times through the receiver.
+    /// </summary>
+    public class NetworkDataFetch : IDataFetch
+    {
+        private string baseUrl;
+        private IEventLogger log;
+        private string format;
+        private bool useGet;
+        private IConfigManager config;
+        private OTPGenerator otpGenerator;
+        private Dictionary<string, string> urlParameters = new Dictionary<string, string>();
+        private List<TaltelorWebClient> clients = new List<TaltelorWebClient>();
+        private HashSet<TaltelorWebClient> cancelledClients = new HashSet<TaltelorWebClient>();
+
+        /// <summary>
+        /// Request parameters are posted as a form.
+        /// </summary>
+        public NetworkDataFetch(string baseUrl, IEventLogger log, string format, IConfigManager config, OTPGenerator otpGenerator)
+            : this(baseUrl, log, format, false, config, otpGenerator) { }
+
+        /// <param name="useGet">True: every parameter goes in the query string of a GET.</param>
+        public NetworkDataFetch(string baseUrl, IEventLogger log, string format, bool useGet, IConfigManager config, OTPGenerator otpGenerator)
+        {
+            this.baseUrl = baseUrl;
+            this.log = log;
+            this.format = format;
+            this.useGet = useGet;
+            this.config = config;
+            this.otpGenerator = otpGenerator;
+        }
+
+        public void setUrlParameters(Dictionary<string, string> parameters, string url)
+        {
+            lock (clients)
+            {
+                urlParameters = new Dictionary<string, string>(parameters);
+                baseUrl = url;
+            }
+        }
+
+        public void fetch(Dictionary<string, string> parameters, IDataFetchReceiver receiver)
+        {
+            var query = new Dictionary<string, string>();
+            var form = new NameValueCollection();
+            TaltelorWebClient client;
+            lock (clients)
+            {
+                foreach (var p in urlParameters)
+                    query[p.Key] = p.Value;
+                client = reserveClient();
+            }
+            foreach (var p in parameters)
+            {
+                if (useGet)
+                    query[p.Key] = p.Value;
+                else
+                    form[p.Key] = p.Value;
+            }
+            if (format != null && !parameters.ContainsKey("format"))
+                query["format"] = format;
+
+            string url = baseUrl + string.Join("&", query.Select(p => Uri.EscapeDataString(p.Key) + "=" + Uri.EscapeDataString(p.Value ?? "")));
+            try
+            {
+                ServicePointManager.SecurityProtocol = (SecurityProtocolType)Enum.Parse(typeof(SecurityProtocolType), config.getConfigString(ConfigOptions.SecurityProtocol));
+                client.Headers[HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(signInUser() + ":" + signInPassword()));
+                client.setCtr(config.getConfigInt(ConfigOptions.Timeout) * 1000);
+                log.addVerboseEvent("Fetching " + url);
+                if (useGet)
+                    client.DownloadDataAsync(new Uri(url), receiver);
+                else
+                    client.UploadValuesAsync(new Uri(url), "POST", form, receiver);
+            }
+            catch (Exception e)
+            {
+                client.Dispose();
+                receiver.ErrorOnFetch(e);
+            }
+        }
+
+        private string signInUser()
+        {
+            if (config.getConfigBool(ConfigOptions.UseOTPCredentials))
+                return config.getConfigString(ConfigOptions.CyveLiaNetId);
+            return config.getConfigString(ConfigOptions.DataDirectUserName);
+        }
+
+        private string signInPassword()
+        {
+            if (config.getConfigBool(ConfigOptions.UseOTPCredentials))
+                return otpGenerator.getCurrentCode();
+            return config.getConfigString(ConfigOptions.DataDirectPassword);
+        }
+
+        private TaltelorWebClient reserveClient()
+        {
+            TaltelorWebClient client = clients.FirstOrDefault(c => !c.isReserved() && !c.IsBusy);
+            if (client == null)
+            {
+                client = new TaltelorWebClient(config, log);
+                client.setUserAgent("CyveLiaOnDemand");
+                client.DownloadDataCompleted += (s, e) => completed((TaltelorWebClient)s, e, () => e.Result);
+                client.UploadValuesCompleted += (s, e) => completed((TaltelorWebClient)s, e, () => e.Result);
+                clients.Add(client);
+            }
+            client.reserve();
+            return client;
+        }
+
+        private void completed(TaltelorWebClient client, System.ComponentModel.AsyncCompletedEventArgs e, Func<byte[]> result)
+        {
+            var receiver = (IDataFetchReceiver)e.UserState;
+            bool cancelledByUser;
+            lock (clients)
+                cancelledByUser = cancelledClients.Remove(client);
+
+            if (cancelledByUser)
+            {
+                receiver.ReceiveData(null, true);
+                return;
+            }
+            Exception error = e.Cancelled ? new WebException("Request timed out", WebExceptionStatus.Timeout) : e.Error;
+            if (error != null)
+            {
+                log.addEvent("Request failed (try " + receiver.GetNumberOfTries() + "): " + error.Message);
+                if (receiver.GetNumberOfTries() <= config.getConfigInt(ConfigOptions.HTTPSRetries))
+                    receiver.Retry(this);
+                else
+                    receiver.ErrorOnFetch(error);
+                return;
+            }
+            Encoding decoder = Encoding.GetEncoding("utf-8", EncoderFallback.ReplacementFallback, new ANSIFallbackDecoder());
+            receiver.ReceiveData(decoder.GetString(result()), false);
+        }
+
+        /// <summary>
+        /// Every request still running ends with ReceiveData(null, true).
+        /// </summary>
+        public void CancelAllRequests(object sender, EventArgs e)
+        {
+            lock (clients)
+            {
+                foreach (TaltelorWebClient client in clients.Where(c => c.IsBusy))
+                {
+                    cancelledClients.Add(client);
+                    client.CancelAsync();
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,15 @@
+#!/usr/bin/env bash
+# Makes the data-service stand-in's local CA and server certificate in the folder given
+# (default stubs/DataService/certs), and trusts the CA for Mono (cert-sync --user).
+set -e
+dir=${1:-$(dirname "$0")/certs}
+mkdir -p "$dir" && cd "$dir"
+[ -f server.pfx ] && [ -f ca.crt ] && cert-sync --user --quiet ca.crt && exit 0
+openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=DataService stand-in CA" \
+  -keyout ca.key -out ca.crt -addext "basicConstraints=critical,CA:TRUE" -addext "keyUsage=critical,keyCertSign,cRLSign" 2>/dev/null
+openssl req -newkey rsa:2048 -nodes -subj "/CN=datadirect.vendor.example" -keyout server.key -out server.csr 2>/dev/null
+printf 'subjectAltName=DNS:*.vendor.example,DNS:vendor.example,DNS:*.cyvelia.com,DNS:cyvelia.com\nextendedKeyUsage=serverAuth\n' > san.ext
+openssl x509 -req -in server.csr -CA ca.crt -CAkey ca.key -CAcreateserial -days 3650 -extfile san.ext -out server.crt 2>/dev/null
+openssl pkcs12 -export -in server.crt -inkey server.key -out server.pfx -passout pass:stand-in \
+  -certpbe PBE-SHA1-3DES -keypbe PBE-SHA1-3DES -macalg sha1
+cert-sync --user --quiet ca.crt

@@ -43,8 +43,8 @@ namespace TaltelorRealTimeInterface
             }
             else
             {
-                string user = config.getConfigString(ConfigOptions.fds_realtime_MDF_user);//Pulling user from configuration file
-                string pass = config.getConfigString(ConfigOptions.fds_realtime_MDF_pass);
+                string user = config.getConfigString(ConfigOptions.RealtimeUser);//Pulling user from configuration file
+                string pass = config.getConfigString(ConfigOptions.RealtimeSerial);
                 // Ticker construction opens the feed connection, so a failure there throws before
                 // the ticker is added to the map.
                 RealTimeTicker realTime = new RealTimeTicker(id, user, pass, log);

@@ -1,9 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using java = global::java;
 using net.sf.jni4net;
-using ValueNotWithinBoundsException = TaltelorAnalysis.StochasticEstimators.ValueNotWithinBoundsException;
+using ValueNotWithinBoundsException = Bridebex.ValueNotWithinBoundsException;
 namespace Bridebex
 {
 	public class ValueNotWithinBoundsException_
@@ -21,9 +20,9 @@ namespace Bridebex
 		}
 	}
 	
-	// Generated from TaltelorAnalysis.StochasticEstimators.ValueNotWithinBoundsException
-	[global::net.sf.jni4net.attributes.ClrWrapper(typeof(global::TaltelorAnalysis.StochasticEstimators.ValueNotWithinBoundsException), typeof(global::Bridebex.ValueNotWithinBoundsException_))]
-	[global::net.sf.jni4net.attributes.JavaProxy(typeof(global::TaltelorAnalysis.StochasticEstimators.ValueNotWithinBoundsException), typeof(global::Bridebex.ValueNotWithinBoundsException_))]
+	// Generated from Bridebex.ValueNotWithinBoundsException
+	[global::net.sf.jni4net.attributes.ClrWrapper(typeof(global::Bridebex.ValueNotWithinBoundsException), typeof(global::Bridebex.ValueNotWithinBoundsException_))]
+	[global::net.sf.jni4net.attributes.JavaProxy(typeof(global::Bridebex.ValueNotWithinBoundsException), typeof(global::Bridebex.ValueNotWithinBoundsException_))]
 	internal sealed class __ValueNotWithinBoundsException
 		: global::java.lang.Object
 	{
@@ -60,7 +59,7 @@ namespace Bridebex
 			try {
 				// The Java message string is converted into a .NET string and used to construct
 				// the library's exception.
-				global::TaltelorAnalysis.StochasticEstimators.ValueNotWithinBoundsException self = new global::TaltelorAnalysis.StochasticEstimators.ValueNotWithinBoundsException(global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, p));
+				global::Bridebex.ValueNotWithinBoundsException self = new global::Bridebex.ValueNotWithinBoundsException(global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, p));
 				// InitProxy binds the Java object to the new .NET exception. If construction
 				// fails, ThrowExisting raises the error in Java instead.
 				global::net.sf.jni4net.utils.Convertor.InitProxy(@__env, @__obj, self);

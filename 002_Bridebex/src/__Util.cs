@@ -1,14 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using java = global::java;
 using net.sf.jni4net;
-using Util = TaltelorAnalysis.StochasticEstimators.Util;
+using Util = Bridebex.Util;
 namespace Bridebex
 {
-	// Generated from TaltelorAnalysis.StochasticEstimators.Util
-	[global::net.sf.jni4net.attributes.ClrWrapper(typeof(global::TaltelorAnalysis.StochasticEstimators.Util), typeof(global::Bridebex.Util_))]
-	[global::net.sf.jni4net.attributes.JavaProxy(typeof(global::TaltelorAnalysis.StochasticEstimators.Util), typeof(global::Bridebex.Util_))]
+	// Generated from Bridebex.Util
+	[global::net.sf.jni4net.attributes.ClrWrapper(typeof(global::Bridebex.Util), typeof(global::Bridebex.Util_))]
+	[global::net.sf.jni4net.attributes.JavaProxy(typeof(global::Bridebex.Util), typeof(global::Bridebex.Util_))]
 	internal sealed class __Util
 		: global::java.lang.Object
 	{
@@ -61,7 +60,7 @@ namespace Bridebex
 			global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.Wrap(@__envp);
 			global::System.Int32 __ret = default(global::System.Int32);
 			try {
-				__ret = global::TaltelorAnalysis.StochasticEstimators.Util.CompareVersions(global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, strA), global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, strB));
+				__ret = global::Bridebex.Util.CompareVersions(global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, strA), global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, strB));
 			}
 			catch (global::System.Exception __ex) {
 				@__env.ThrowExisting(__ex);
@@ -75,7 +74,7 @@ namespace Bridebex
 			try {
 				// The string array and the delimiter are converted into .NET strings before the
 				// call. The result is converted back into a Java string.
-				__ret = (global::net.sf.jni4net.utils.JniHandle)global::net.sf.jni4net.utils.Convertor.StrongC2JString(@__env, global::TaltelorAnalysis.StochasticEstimators.Util.StringArrayJoin(global::net.sf.jni4net.utils.Convertor.ArrayStrongJ2CString(@__env, array), global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, delim)));
+				__ret = (global::net.sf.jni4net.utils.JniHandle)global::net.sf.jni4net.utils.Convertor.StrongC2JString(@__env, global::Bridebex.Util.StringArrayJoin(global::net.sf.jni4net.utils.Convertor.ArrayStrongJ2CString(@__env, array), global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, delim)));
 			}
 			catch (global::System.Exception __ex) {
 				@__env.ThrowExisting(__ex);
@@ -87,7 +86,7 @@ namespace Bridebex
 			global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.Wrap(@__envp);
 			global::System.Double __ret = default(global::System.Double);
 			try {
-				__ret = global::TaltelorAnalysis.StochasticEstimators.Util.convertToDoubleOrNan(global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, c));
+				__ret = global::Bridebex.Util.convertToDoubleOrNan(global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, c));
 			}
 			catch (global::System.Exception __ex) {
 				@__env.ThrowExisting(__ex);
@@ -100,7 +99,7 @@ namespace Bridebex
 			global::System.Boolean __ret = default(global::System.Boolean);
 			global::System.Double conv_;
 			try {
-				__ret = global::TaltelorAnalysis.StochasticEstimators.Util.tryConvertToDoubleOrNan(global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, c), out conv_);
+				__ret = global::Bridebex.Util.tryConvertToDoubleOrNan(global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, c), out conv_);
 				// The out value is written back even when the conversion reports failure, so Java
 				// always receives whatever the library left in it.
 				global::net.sf.jni4net.Out.SetValue<System.Double>(@__env, converted, conv_);
@@ -117,7 +116,7 @@ namespace Bridebex
 			try {
 				// StrongC2Jp wraps the returned list as a Java proxy, and Java code works on the
 				// live .NET list through that wrapper.
-				__ret = global::net.sf.jni4net.utils.Convertor.StrongC2Jp<System.Collections.Generic.List<System.String>>(@__env, global::TaltelorAnalysis.StochasticEstimators.Util.delimiterSplit(global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, line), delim));
+				__ret = global::net.sf.jni4net.utils.Convertor.StrongC2Jp<System.Collections.Generic.List<System.String>>(@__env, global::Bridebex.Util.delimiterSplit(global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, line), delim));
 			}
 			catch (global::System.Exception __ex) {
 				@__env.ThrowExisting(__ex);
@@ -130,7 +129,7 @@ namespace Bridebex
 			try {
 				// A new .NET Util is created for each Java construction. InitProxy links it to the
 				// Java object, so later calls on that object reach this instance.
-				global::TaltelorAnalysis.StochasticEstimators.Util self = new global::TaltelorAnalysis.StochasticEstimators.Util();
+				global::Bridebex.Util self = new global::Bridebex.Util();
 				global::net.sf.jni4net.utils.Convertor.InitProxy(@__env, @__obj, self);
 			}
 			catch (global::System.Exception __ex) {

@@ -32,6 +32,15 @@ namespace Bridebex
         internal static MethodId _setConfig11;
         internal static MethodId _getMaxValue12;
         internal static MethodId _getMinValue13;
+        internal static MethodId _getConfigIntByName14;
+        internal static MethodId _getConfigStringByName15;
+        internal static MethodId _getConfigBoolByName16;
+        internal static MethodId _setConfigByName17;
+        internal static MethodId _setConfigByName18;
+        internal static MethodId _setConfigByName19;
+        internal static MethodId _setConfigByName20;
+        internal static MethodId _getConfigByName21;
+        internal static MethodId _setPathToConfig22;
         private __IConfigManager(JNIEnv __env)
             : base(__env)
         {
@@ -62,6 +71,15 @@ namespace Bridebex
             global::Bridebex.__IConfigManager._setConfig11 = __env.GetMethodID(staticClass, "setConfig", "(Lbridebex/ConfigOptions;Z)V");
             global::Bridebex.__IConfigManager._getMaxValue12 = __env.GetMethodID(staticClass, "getMaxValue", "(Lbridebex/ConfigOptions;)I");
             global::Bridebex.__IConfigManager._getMinValue13 = __env.GetMethodID(staticClass, "getMinValue", "(Lbridebex/ConfigOptions;)I");
+            global::Bridebex.__IConfigManager._getConfigIntByName14 = __env.GetMethodID(staticClass, "getConfigIntByName", "(Ljava/lang/String;)I");
+            global::Bridebex.__IConfigManager._getConfigStringByName15 = __env.GetMethodID(staticClass, "getConfigStringByName", "(Ljava/lang/String;)Ljava/lang/String;");
+            global::Bridebex.__IConfigManager._getConfigBoolByName16 = __env.GetMethodID(staticClass, "getConfigBoolByName", "(Ljava/lang/String;)Z");
+            global::Bridebex.__IConfigManager._setConfigByName17 = __env.GetMethodID(staticClass, "setConfigByName", "(Ljava/lang/String;I)V");
+            global::Bridebex.__IConfigManager._setConfigByName18 = __env.GetMethodID(staticClass, "setConfigByName", "(Ljava/lang/String;Ljava/lang/String;)V");
+            global::Bridebex.__IConfigManager._setConfigByName19 = __env.GetMethodID(staticClass, "setConfigByName", "(Ljava/lang/String;Z)V");
+            global::Bridebex.__IConfigManager._setConfigByName20 = __env.GetMethodID(staticClass, "setConfigByName", "(Ljava/lang/String;Lsystem/Object;)V");
+            global::Bridebex.__IConfigManager._getConfigByName21 = __env.GetMethodID(staticClass, "getConfigByName", "(Ljava/lang/String;)Lsystem/Object;");
+            global::Bridebex.__IConfigManager._setPathToConfig22 = __env.GetMethodID(staticClass, "setPathToConfig", "(Ljava/lang/String;)V");
         }
         public void VerifyAndFixDatabaseState()
         {
@@ -205,6 +223,71 @@ namespace Bridebex
                 return __jenv.CallIntMethod(this, global::Bridebex.__IConfigManager._getMaxValue12,
                     global::net.sf.jni4net.utils.Convertor.ParStrongC2Jp<global::Bridebex.ConfigOptions>(__jenv, name));
             }
+        }
+
+        // The ByName members and setPathToConfig call the Java object the same way as the enum
+        // forms above.
+        public int getConfigIntByName(string name)
+        {
+            JNIEnv __jenv = this.Env;
+            using (LocalFrame __frame = new LocalFrame(__jenv, 12))
+                return __jenv.CallIntMethod(this, _getConfigIntByName14, Convertor.ParStrongC2JString(__jenv, name));
+        }
+
+        public string getConfigStringByName(string name)
+        {
+            JNIEnv __jenv = this.Env;
+            using (LocalFrame __frame = new LocalFrame(__jenv, 12))
+                return Convertor.StrongJ2CString(__jenv, __jenv.CallObjectMethodPtr(this, _getConfigStringByName15, Convertor.ParStrongC2JString(__jenv, name)));
+        }
+
+        public bool getConfigBoolByName(string name)
+        {
+            JNIEnv __jenv = this.Env;
+            using (LocalFrame __frame = new LocalFrame(__jenv, 12))
+                return __jenv.CallBooleanMethod(this, _getConfigBoolByName16, Convertor.ParStrongC2JString(__jenv, name));
+        }
+
+        public void setConfigByName(string name, int val)
+        {
+            JNIEnv __jenv = this.Env;
+            using (LocalFrame __frame = new LocalFrame(__jenv, 14))
+                __jenv.CallVoidMethod(this, _setConfigByName17, Convertor.ParStrongC2JString(__jenv, name), Convertor.ParPrimC2J(val));
+        }
+
+        public void setConfigByName(string name, string val)
+        {
+            JNIEnv __jenv = this.Env;
+            using (LocalFrame __frame = new LocalFrame(__jenv, 14))
+                __jenv.CallVoidMethod(this, _setConfigByName18, Convertor.ParStrongC2JString(__jenv, name), Convertor.ParStrongC2JString(__jenv, val));
+        }
+
+        public void setConfigByName(string name, bool val)
+        {
+            JNIEnv __jenv = this.Env;
+            using (LocalFrame __frame = new LocalFrame(__jenv, 14))
+                __jenv.CallVoidMethod(this, _setConfigByName19, Convertor.ParStrongC2JString(__jenv, name), Convertor.ParPrimC2J(val));
+        }
+
+        public void setConfigByName(string name, object val)
+        {
+            JNIEnv __jenv = this.Env;
+            using (LocalFrame __frame = new LocalFrame(__jenv, 14))
+                __jenv.CallVoidMethod(this, _setConfigByName20, Convertor.ParStrongC2JString(__jenv, name), Convertor.ParFullC2J<object>(__jenv, val));
+        }
+
+        public object getConfigByName(string name)
+        {
+            JNIEnv __jenv = this.Env;
+            using (LocalFrame __frame = new LocalFrame(__jenv, 12))
+                return Convertor.FullJ2C<object>(__jenv, __jenv.CallObjectMethodPtr(this, _getConfigByName21, Convertor.ParStrongC2JString(__jenv, name)));
+        }
+
+        public void setPathToConfig(string path)
+        {
+            JNIEnv __jenv = this.Env;
+            using (LocalFrame __frame = new LocalFrame(__jenv, 12))
+                __jenv.CallVoidMethod(this, _setPathToConfig22, Convertor.ParStrongC2JString(__jenv, path));
         }
 
         public int getMinValue(global::Bridebex.ConfigOptions name)

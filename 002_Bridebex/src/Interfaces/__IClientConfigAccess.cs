@@ -39,6 +39,8 @@ namespace Bridebex.Interfaces
         internal static global::net.sf.jni4net.jni.MethodId _GetValueBool6;
 
         internal static global::net.sf.jni4net.jni.MethodId _GetValueObject7;
+        internal static global::net.sf.jni4net.jni.MethodId _SetValue8;
+        internal static global::net.sf.jni4net.jni.MethodId _GetValue9;
         
         /// <summary>
         /// Private so that proxies come only from ContructionHelper, which the bridge uses to wrap
@@ -67,6 +69,8 @@ namespace Bridebex.Interfaces
             global::Bridebex.Interfaces.__IClientConfigAccess._GetValueString5 = @__env.GetMethodID(global::Bridebex.Interfaces.__IClientConfigAccess.staticClass, "GetValueString", "(Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;");
             global::Bridebex.Interfaces.__IClientConfigAccess._GetValueBool6 = @__env.GetMethodID(global::Bridebex.Interfaces.__IClientConfigAccess.staticClass, "GetValueBool", "(Ljava/lang/String;Lsystem/ValueType;)Lsystem/ValueType;");
             global::Bridebex.Interfaces.__IClientConfigAccess._GetValueObject7 = @__env.GetMethodID(global::Bridebex.Interfaces.__IClientConfigAccess.staticClass, "GetValueObject", "(Ljava/lang/String;Lsystem/Object;)Lsystem/Object;");
+            global::Bridebex.Interfaces.__IClientConfigAccess._SetValue8 = @__env.GetMethodID(global::Bridebex.Interfaces.__IClientConfigAccess.staticClass, "SetValue", "(Ljava/lang/String;Lsystem/Object;)V");
+            global::Bridebex.Interfaces.__IClientConfigAccess._GetValue9 = @__env.GetMethodID(global::Bridebex.Interfaces.__IClientConfigAccess.staticClass, "GetValue", "(Ljava/lang/String;)Lsystem/Object;");
         }
         
         /// <summary>
@@ -109,6 +113,30 @@ namespace Bridebex.Interfaces
             }
         }
         
+        public void SetValue(string name, object value)
+        {
+            global::net.sf.jni4net.jni.JNIEnv env = this.Env;
+            using (new global::net.sf.jni4net.jni.LocalFrame(env, 14))
+            {
+                env.CallVoidMethod(this, global::Bridebex.Interfaces.__IClientConfigAccess._SetValue8, new global::net.sf.jni4net.jni.Value[] {
+                        global::net.sf.jni4net.utils.Convertor.ParStrongC2JString(env, name),
+                        global::net.sf.jni4net.utils.Convertor.ParFullC2J<object>(env, value)});
+            }
+        }
+
+        /// <summary>
+        /// Java has no generic method here: the value crosses as Object and is cast to T.
+        /// </summary>
+        public T GetValue<T>(string name)
+        {
+            global::net.sf.jni4net.jni.JNIEnv env = this.Env;
+            using (new global::net.sf.jni4net.jni.LocalFrame(env, 12))
+            {
+                return global::net.sf.jni4net.utils.Convertor.FullJ2C<T>(env, env.CallObjectMethodPtr(this, global::Bridebex.Interfaces.__IClientConfigAccess._GetValue9, new global::net.sf.jni4net.jni.Value[] {
+                        global::net.sf.jni4net.utils.Convertor.ParStrongC2JString(env, name)}));
+            }
+        }
+
         public void SetValue(string valueName, long value)
         {
             global::net.sf.jni4net.jni.JNIEnv env = this.Env;

@@ -125,7 +125,7 @@ namespace Bridebex.Network {
       global::net.sf.jni4net.utils.JniHandle __return = default(global::net.sf.jni4net.utils.JniHandle);
       try {
         global::Bridebex.Network.XmlDataFrame @this = global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::Bridebex.Network.XmlDataFrame>(@__env, @__obj);
-        __return = (global::net.sf.jni4net.utils.JniHandle)global::net.sf.jni4net.utils.Convertor.ArrayStrongC2Jp<global::DataFrame.dataTypes[], global::DataFrame.dataTypes>(@__env, ((global::Bridebex.Interfaces.IDataTable)(@this)).getColumnTypes());
+        __return = (global::net.sf.jni4net.utils.JniHandle)global::net.sf.jni4net.utils.Convertor.ArrayStrongC2Jp<global::Bridebex.Network.DataFrame.dataTypes[], global::Bridebex.Network.DataFrame.dataTypes>(@__env, ((global::Bridebex.Interfaces.IDataTable)(@this)).getColumnTypes());
       }
       catch (System.Exception __exception) {
         @__env.ThrowExisting(__exception);

@@ -4,8 +4,15 @@
 set -e
 dir=${1:-$(dirname "$0")/certs}
 mkdir -p "$dir" && cd "$dir"
+# Mono finds an issuer by name, so an older stand-in CA would hide this one: every CA gets its
+# own name, and earlier ones leave the user's store before this one is added.
+for old in "$HOME"/.config/.mono/certs/Trust/*.cer; do
+  if [ -f "$old" ] && openssl x509 -inform DER -in "$old" -noout -subject 2>/dev/null | grep -q "DataService stand-in CA"; then
+    rm -f "$old"
+  fi
+done
 [ -f server.pfx ] && [ -f ca.crt ] && cert-sync --user --quiet ca.crt && exit 0
-openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=DataService stand-in CA" \
+openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=DataService stand-in CA $(date +%s)-$RANDOM" \
   -keyout ca.key -out ca.crt -addext "basicConstraints=critical,CA:TRUE" -addext "keyUsage=critical,keyCertSign,cRLSign" 2>/dev/null
 openssl req -newkey rsa:2048 -nodes -subj "/CN=datadirect.vendor.example" -keyout server.key -out server.csr 2>/dev/null
 printf 'subjectAltName=DNS:*.vendor.example,DNS:vendor.example,DNS:*.cyvelia.com,DNS:cyvelia.com\nextendedKeyUsage=serverAuth\n' > san.ext

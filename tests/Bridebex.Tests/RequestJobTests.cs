@@ -41,7 +41,7 @@ namespace Bridebex.Tests
             Assert.Equal(4, df.getNumberOfRows());
             Assert.Equal(new[] { "IBM", "MSFT" }, df.getIndices());
             Assert.Equal(new[] { "20240102", "20240103" }, df.getColumnForIndexAsStrings("MSFT", 1));
-            Assert.Equal(df.getCellFloat(0, 2), client.ExtractFormulaHistory("IBM", "P_PRICE", "20240102").getCellFloat(0, 2));
+            Assert.Equal(df.getCellFloat(0, 2), service.Client().ExtractFormulaHistory("IBM", "P_PRICE", "20240102").getCellFloat(0, 2));
             string output = client.GetEventLogger().getOutputBuffer();
             Assert.Contains("Entities: 2 Items: 4 Dates: 2", output);
             Assert.Contains("(Description of P_PRICE)", output);

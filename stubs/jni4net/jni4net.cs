@@ -107,7 +107,7 @@ namespace net.sf.jni4net
     {
         private static readonly Dictionary<string, JNINativeMethod> natives = new Dictionary<string, JNINativeMethod>();
 
-        public static string JavaName(Type type)
+        private static string JavaName(Type type)
         {
             return type.Namespace.ToLower().Replace('.', '/') + "/" + type.Name;
         }
@@ -211,8 +211,6 @@ namespace net.sf.jni4net.jni
 
         internal static JniLocalHandle Register(object value)
         {
-            if (value is java.lang.Object proxy && proxy.Handle.Id != 0)
-                return proxy.Handle;
             lock (table)
             {
                 table.Add(value);
@@ -247,14 +245,11 @@ namespace net.sf.jni4net.jni
         }
 
         /// <summary>
-        /// A call on a Java object: the method of that name and arity on the object its handle
-        /// names.
+        /// A call on an object implemented in Java: with no JVM here there is none to call.
         /// </summary>
         private object Call(java.lang.Object obj, MethodId method, Value[] args)
         {
-            object target = Resolve(obj.Handle);
-            MethodInfo info = target.GetType().GetMethods().First(m => m.Name == method.Name && m.GetParameters().Length == args.Length);
-            return info.Invoke(target, args.Select(a => a.Object).ToArray());
+            throw new NotSupportedException("No JVM: " + method.Name + method.Signature + " has no Java implementation to call");
         }
 
         public void CallVoidMethod(java.lang.Object obj, MethodId method, params Value[] args) { Call(obj, method, args); }
@@ -270,7 +265,6 @@ namespace java.lang
     {
         public Object(JNIEnv env) { Env = env; }
         public JNIEnv Env { get; private set; }
-        internal JniLocalHandle Handle;
     }
 
     public class Class : Object

@@ -79,7 +79,7 @@ namespace Bridebex.Network
             try
             {
                 ServicePointManager.SecurityProtocol = (SecurityProtocolType)Enum.Parse(typeof(SecurityProtocolType), config.getConfigString(ConfigOptions.SecurityProtocol));
-                client.Headers[HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(signInUser() + ":" + signInPassword()));
+                client.Headers[HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(signIn()));
                 client.setCtr(config.getConfigInt(ConfigOptions.Timeout) * 1000);
                 log.addVerboseEvent("Fetching " + url);
                 if (useGet)
@@ -94,18 +94,14 @@ namespace Bridebex.Network
             }
         }
 
-        private string signInUser()
+        /// <summary>
+        /// "user:password": the net id and the current one-time code, or the data-service account.
+        /// </summary>
+        private string signIn()
         {
             if (config.getConfigBool(ConfigOptions.UseOTPCredentials))
-                return config.getConfigString(ConfigOptions.CyveLiaNetId);
-            return config.getConfigString(ConfigOptions.DataDirectUserName);
-        }
-
-        private string signInPassword()
-        {
-            if (config.getConfigBool(ConfigOptions.UseOTPCredentials))
-                return otpGenerator.getCurrentCode();
-            return config.getConfigString(ConfigOptions.DataDirectPassword);
+                return config.getConfigString(ConfigOptions.CyveLiaNetId) + ":" + otpGenerator.getCurrentCode();
+            return config.getConfigString(ConfigOptions.DataDirectUserName) + ":" + config.getConfigString(ConfigOptions.DataDirectPassword);
         }
 
         private TaltelorWebClient reserveClient()

@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using Bridebex.Config;
+using Bridebex.Logging;
 using Bridebex.Network;
 using Bridebex.OTP;
 using Bridebex.TaltelorException;
@@ -116,6 +119,30 @@ namespace Bridebex.Tests
         }
 
         [Fact]
+        public void AFetchUsesTheUrlParametersItsOwnThreadSetEvenWhenAnotherThreadSetOthersMeanwhile()
+        {
+            var client = service.Client();
+            var config = new LocalMemoryConfigManager(service.Config());
+            client.SetUpConfig(config);
+            var log = new EventLogger(config);
+            const string url = "https://datadirect.vendor.example/services/FastFetch?";
+            var fetcher = new NetworkDataFetch(url, log, "pipe", config, new OTPGenerator(config));
+            fetcher.setUrlParameters(new Dictionary<string, string> { { "factlet", "ExtractFormulaHistory" } }, url);
+            var other = new Thread(() => fetcher.setUrlParameters(new Dictionary<string, string> { { "factlet", "FormulaDescription" } }, url));
+            other.Start();
+            other.Join();
+
+            var f = new Factlet("ExtractFormulaHistory");
+            f.addStringParameter("ids", "IBM");
+            f.addStringParameter("items", "P_PRICE");
+            f.addStringParameter("dates", "20240102");
+            DataFrame df = f.getDataFrame(log, false, true, config, client);
+            f.Fetch(fetcher, df);
+            WaitFor(() => df.fullyParsed);
+            Assert.Equal(new[] { "Id", "Date", "P_PRICE" }, df.getColumnNames());
+        }
+
+        [Fact]
         public void NonBlockingModeReturnsAtOnceAndIsDoneTurnsTrueLater()
         {
             var client = service.Client();
@@ -143,13 +170,14 @@ namespace Bridebex.Tests
         [Fact]
         public void ARefusedSignInIsRetriedHttpsRetriesTimesThenReported()
         {
-            var client = service.Client("DataDirectPassword", "", "HTTPSRetries", "2");
+            var client = service.Client("DataDirectPassword", "", "HTTPSRetries", "2", "VerboseMode", "true");
             DataFrame df = client.ExtractDataSnapshot("IBM", "P_PRICE", "0");
 
             Assert.Contains("401", df.getError().Message);
             string log = client.GetEventLogAsString();
             Assert.Contains("(try 3)", log);
             Assert.DoesNotContain("(try 4)", log);
+            Assert.Equal(3, log.Split('\n').Count(line => line.Contains("Fetching") && line.Contains("factlet=ExtractDataSnapshot&")));
         }
 
         [Fact]

@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
 using Bridebex.Config;
 using Bridebex.Logging;
 using Bridebex.RunTimePlatform;
@@ -57,6 +60,23 @@ namespace Bridebex.Tests
         {
             new RegistryConfigManager(new WindowsRegistry()).setConfig(ConfigOptions.RealtimeUser, "rt-user");
             Assert.Equal("rt-user", new RegistryConfigManager(new WindowsRegistry()).getConfigString(ConfigOptions.RealtimeUser));
+        }
+
+        [Fact]
+        public void AValueJustSetInTheRegistryIsFoundBySeveralThreadsReadingAtOnce()
+        {
+            int missed = 0;
+            Task.WaitAll(Enumerable.Range(0, 4).Select(n => Task.Factory.StartNew(() =>
+            {
+                string name = "Concurrent" + n;
+                for (int i = 0; i < 50; i++)
+                {
+                    new WindowsRegistry().SetValue(name, i);
+                    if (new WindowsRegistry().GetValueInt(name, null) != i)
+                        Interlocked.Increment(ref missed);
+                }
+            }, TaskCreationOptions.LongRunning)).ToArray());
+            Assert.Equal(0, missed);
         }
     }
 

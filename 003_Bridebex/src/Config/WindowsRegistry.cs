@@ -11,6 +11,9 @@ namespace Bridebex.Config
     public class WindowsRegistry : IClientConfigAccess
     {
         public const string KeyPath = @"Software\CyveLiaOnDemand";
+        // Mono's file-backed registry loses values when the key is opened on several threads at
+        // once, so every open with its read or write holds this lock.
+        private static readonly object keyLock = new object();
 
         private static RegistryKey OpenKey()
         {
@@ -27,14 +30,16 @@ namespace Bridebex.Config
 
         public void SetValue(string name, object value)
         {
-            using (RegistryKey key = OpenKey())
-                key.SetValue(name, value);
+            lock (keyLock)
+                using (RegistryKey key = OpenKey())
+                    key.SetValue(name, value);
         }
 
         public object GetValueObject(string valueName, object defaultValue)
         {
-            using (RegistryKey key = OpenKey())
-                return key.GetValue(valueName, defaultValue);
+            lock (keyLock)
+                using (RegistryKey key = OpenKey())
+                    return key.GetValue(valueName, defaultValue);
         }
 
         public int? GetValueInt(string valueName, int? defaultValue)

@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Linq;
 using System.Net;
+using System.Runtime.CompilerServices;
 using System.Text;
+using System.Threading;
 using Bridebex.CustomEncoder;
 using Bridebex.Interfaces;
 using Bridebex.OTP;
@@ -14,17 +16,20 @@ namespace Bridebex.Network
     /// Sends data requests to one service through a pool of TaltelorWebClients. The URL parameters
     /// (client, version, factlet) go in the query string; the request's own parameters go in a
     /// form POST, or in the query string too for the services read with GET. Failures are retried
-    /// up to HTTPSRetries times through the receiver.
+    /// up to HTTPSRetries times through the receiver. One instance serves several threads: the URL
+    /// and parameters given by setUrlParameters are the calling thread's own, and a retry goes to
+    /// the URL of its first try.
     /// </summary>
     public class NetworkDataFetch : IDataFetch
     {
-        private string baseUrl;
+        private ThreadLocal<string> baseUrl;
         private IEventLogger log;
         private string format;
         private bool useGet;
         private IConfigManager config;
         private OTPGenerator otpGenerator;
-        private Dictionary<string, string> urlParameters = new Dictionary<string, string>();
+        private ThreadLocal<Dictionary<string, string>> urlParameters = new ThreadLocal<Dictionary<string, string>>(() => new Dictionary<string, string>());
+        private ConditionalWeakTable<IDataFetchReceiver, string> requestUrls = new ConditionalWeakTable<IDataFetchReceiver, string>();
         private List<TaltelorWebClient> clients = new List<TaltelorWebClient>();
         private HashSet<TaltelorWebClient> cancelledClients = new HashSet<TaltelorWebClient>();
 
@@ -37,7 +42,7 @@ namespace Bridebex.Network
         /// <param name="useGet">True: every parameter goes in the query string of a GET.</param>
         public NetworkDataFetch(string baseUrl, IEventLogger log, string format, bool useGet, IConfigManager config, OTPGenerator otpGenerator)
         {
-            this.baseUrl = baseUrl;
+            this.baseUrl = new ThreadLocal<string>(() => baseUrl);
             this.log = log;
             this.format = format;
             this.useGet = useGet;
@@ -49,8 +54,8 @@ namespace Bridebex.Network
         {
             lock (clients)
             {
-                urlParameters = new Dictionary<string, string>(parameters);
-                baseUrl = url;
+                urlParameters.Value = new Dictionary<string, string>(parameters);
+                baseUrl.Value = url;
             }
         }
 
@@ -61,7 +66,7 @@ namespace Bridebex.Network
             TaltelorWebClient client;
             lock (clients)
             {
-                foreach (var p in urlParameters)
+                foreach (var p in urlParameters.Value)
                     query[p.Key] = p.Value;
                 client = reserveClient();
             }
@@ -75,7 +80,10 @@ namespace Bridebex.Network
             if (format != null && !parameters.ContainsKey("format"))
                 query["format"] = format;
 
-            string url = baseUrl + string.Join("&", query.Select(p => Uri.EscapeDataString(p.Key) + "=" + Uri.EscapeDataString(p.Value ?? "")));
+            string firstUrl = baseUrl.Value + string.Join("&", query.Select(p => Uri.EscapeDataString(p.Key) + "=" + Uri.EscapeDataString(p.Value ?? "")));
+            if (receiver.GetNumberOfTries() <= 1)
+                requestUrls.Remove(receiver);
+            string url = requestUrls.GetValue(receiver, r => firstUrl);
             try
             {
                 ServicePointManager.SecurityProtocol = (SecurityProtocolType)Enum.Parse(typeof(SecurityProtocolType), config.getConfigString(ConfigOptions.SecurityProtocol));
@@ -142,7 +150,8 @@ namespace Bridebex.Network
                 return;
             }
             Encoding decoder = Encoding.GetEncoding("utf-8", EncoderFallback.ReplacementFallback, new ANSIFallbackDecoder());
-            receiver.ReceiveData(decoder.GetString(result()), false);
+            byte[] data = result();
+            new Thread(() => receiver.ReceiveData(decoder.GetString(data), false)).Start();
         }
 
         /// <summary>

@@ -52,24 +52,19 @@ namespace Bridebex.Network
 
         public void setUrlParameters(Dictionary<string, string> parameters, string url)
         {
-            lock (clients)
-            {
-                urlParameters.Value = new Dictionary<string, string>(parameters);
-                baseUrl.Value = url;
-            }
+            urlParameters.Value = new Dictionary<string, string>(parameters);
+            baseUrl.Value = url;
         }
 
         public void fetch(Dictionary<string, string> parameters, IDataFetchReceiver receiver)
         {
             var query = new Dictionary<string, string>();
             var form = new NameValueCollection();
+            foreach (var p in urlParameters.Value)
+                query[p.Key] = p.Value;
             TaltelorWebClient client;
             lock (clients)
-            {
-                foreach (var p in urlParameters.Value)
-                    query[p.Key] = p.Value;
                 client = reserveClient();
-            }
             foreach (var p in parameters)
             {
                 if (useGet)

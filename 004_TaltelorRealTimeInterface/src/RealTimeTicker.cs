@@ -160,9 +160,9 @@ namespace TaltelorRealTimeInterface
                         case FieldType.RT_PriceType:
                             //Parse value as a number
                             double d;
-                            // Parsing uses the current culture, so a comma decimal separator would
-                            // change how a value like 12.5 parses.
-                            if (double.TryParse(fieldValue, out d))
+                            // The feed sends '.' decimals, so parsing uses the invariant culture
+                            // rather than the current one.
+                            if (double.TryParse(fieldValue, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out d))
                             {
                                 addToMap(fieldName, d);
                             }
@@ -310,9 +310,8 @@ namespace TaltelorRealTimeInterface
             }
             else if (val is DateTime)
             {
-                // Dates go out as text such as 03/07/2024; the format ignores the culture, but
-                // separators can still follow the current culture.
-                return ((DateTime)val).ToString("MM/dd/yyyy");
+                // Dates go out as text such as 03/07/2024 with '/' whatever the current culture.
+                return ((DateTime)val).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
             }
             else
             {

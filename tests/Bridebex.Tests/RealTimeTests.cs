@@ -1,4 +1,6 @@
 using System;
+using System.Globalization;
+using System.Threading;
 using FDSRTComLib;
 using TaltelorRealTimeInterface;
 using Xunit;
@@ -24,15 +26,25 @@ namespace Bridebex.Tests
             Assert.Same(ibm, realTime.RealTime("IBM-RT"));
             Assert.False(ibm.hasData());
 
-            FDF.Publish("IBM-RT", new RT_Field("LAST_1", FieldType.RT_PriceType, "187.25"), new RT_Field("VOLUME", FieldType.RT_IntegerType, "1200"),
-                new RT_Field("LAST_DATE", FieldType.RT_DateType, "20240307"), new RT_Field("LAST_TIME", FieldType.RT_TimeType, "093015250"),
-                new RT_Field("ISSUE_TYPE", FieldType.RT_StringType, "EQ"));
+            // The feed's events may come on a thread with the machine's own culture.
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                FDF.Publish("IBM-RT", new RT_Field("LAST_1", FieldType.RT_PriceType, "187.25"), new RT_Field("VOLUME", FieldType.RT_IntegerType, "1200"),
+                    new RT_Field("LAST_DATE", FieldType.RT_DateType, "20240307"), new RT_Field("LAST_TIME", FieldType.RT_TimeType, "093015250"),
+                    new RT_Field("ISSUE_TYPE", FieldType.RT_StringType, "EQ"));
+                Assert.Equal("03/07/2024", ibm.getValue_RObject("LAST_DATE"));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
 
             Assert.Equal(1, raised);
             Assert.True(ibm.hasData());
             Assert.Equal("IBM-RT", ibm.getKey());
             Assert.Equal(187.25, ibm.getValue("LAST_1"));
-            Assert.Equal("03/07/2024", ibm.getValue_RObject("LAST_DATE"));
             Assert.Equal("09:30:15.250", ibm.getValue_RObject("LAST_TIME"));
             Assert.Equal("Numeric", ibm.getTypeAsString_R("VOLUME"));
             Assert.Equal("String", ibm.getTypeAsString_R("ISSUE_TYPE"));

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Text;
 using Bridebex.Config;
+using Bridebex.CustomEncoder;
 using Bridebex.Logging;
 using Bridebex.Network;
 using Bridebex.Network.XmlParseStrategy;
@@ -49,6 +51,7 @@ namespace Bridebex.Tests
             Assert.Equal(new[] { "Id", "Date", "Price", "Price_1" }, df.getColumnNames());
             Assert.True(double.IsNaN(df.getCellFloat(0, 2)));
             Assert.Equal(2.5, df.getCellFloat(0, 3));
+            Assert.Equal(2.5f, df.getCell<float>(0, 3));
             Assert.Throws<CyveLiaQueryError>(() => Parse(Header + "IBM|20240102|x|2.5\n"));
         }
 
@@ -66,6 +69,7 @@ namespace Bridebex.Tests
 
             Assert.Equal(new[] { "MSFT", "IBM" }, df.getIndices());
             Assert.Equal(new[] { 1.0, 3.0 }, df.getColumnForIndexAsDoubles("MSFT", 2));
+            Assert.Equal(new[] { 1, 3, 2 }, df.getColumnAsInts(2));
             Assert.Equal(new[] { "MSFT", "MSFT", "IBM" }, df.getColumnAsStrings(0));
             Assert.Equal("'1','3'", df.getColumnForIndexAsMatlabString("MSFT", 1, ",", "'"));
         }
@@ -78,6 +82,18 @@ namespace Bridebex.Tests
 
             Assert.Equal(new[] { "String", "Double" }, df.getColumnTypesAsStrings());
             Assert.Equal(new[] { "IBM", "NA" }, df.getColumnAsStrings(0));
+
+            var semicolons = new BaseDataFrame(new EventLogger(config), ';', config);
+            semicolons.receiveData("Id;Value\nIBM;1.5\n");
+            Assert.Equal(new[] { "Id", "Value" }, semicolons.getColumnNames());
+        }
+
+        [Fact]
+        public void BytesThatAreNotUtf8StayAsCharacters()
+        {
+            var encoding = Encoding.GetEncoding("utf-8", EncoderFallback.ReplacementFallback, new ANSIFallbackDecoder());
+
+            Assert.Equal(3, encoding.GetString(new byte[] { (byte)'A', 0xE9, (byte)'B' }).Length);
         }
 
         [Fact]

@@ -108,7 +108,19 @@ namespace Bridebex.Tests
 
             string moved = folder + "-moved";
             Directory.CreateDirectory(moved);
-            client.SetPathToConfig(moved);
+            // The pointer file beside the library names the config folder, and a move rewrites it.
+            string pointer = Path.Combine(Path.GetDirectoryName(typeof(CyveLiaOnDemand).Assembly.Location), "PathToConfig.txt");
+            File.WriteAllText(pointer, folder);
+            try
+            {
+                Assert.Equal(folder, client.GetPathToConfig());
+                client.SetPathToConfig(moved);
+                Assert.Equal(moved, client.GetPathToConfig());
+            }
+            finally
+            {
+                File.Delete(pointer);
+            }
             Assert.False(File.Exists(Path.Combine(folder, "CyveLiaOnDemand.config")));
             Assert.Equal("from-registry", new ConfigFileManager(moved).getConfigString(ConfigOptions.DataDirectUserName));
         }

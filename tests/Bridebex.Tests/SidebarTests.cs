@@ -70,10 +70,15 @@ namespace Bridebex.Tests
         [Fact]
         public void AMappedFormulaChoosesItsFactlet()
         {
-            string command = Build(new MatlabFactletBuilder("d", Config()), true, Ids("Equities" + Field + "IBM"),
-                Formula("P_DIVS_PD_R(0,-5)", "Start Date=0=0", "End Date=-5=-5", "Currency=USD=USD", "Adjustments=Y=Y"));
+            var builder = new MatlabFactletBuilder("d", Config());
+            string ibm = Ids("Equities" + Field + "IBM");
 
-            Assert.Equal("d = F.CorporateActionsDividends('IBM', '0', '-5', 'currency', 'USD', 'splitadj', 'Y')", command);
+            Assert.Equal("d = F.CorporateActionsDividends('IBM', '0', '-5', 'currency', 'USD', 'splitadj', 'Y')", Build(builder, true, ibm,
+                Formula("P_DIVS_PD_R(0,-5)", "Start Date=0=0", "End Date=-5=-5", "Currency=USD=USD", "Adjustments=Y=Y")));
+            Assert.Equal("d = F.EstimatesOnDemand('IBM', 'EPS', 'DetailReco', '0')", Build(builder, false, ibm, Formula("FE_RECO_DETAIL(0)", "Item=EPS=EPS", "Day=0=0")));
+            Assert.Equal("d = F.ExtractOptionsSnapshot('P_OPT_BID', '0', 'P_OPT_UNDERLYING_SECURITY=', 'IBM', '', '', '', '' )",
+                Build(builder, false, ibm, Formula("P_OPT_BID(0)", "Date:=0=0")));
+            Assert.Equal("d = F.ExtractOptionsSnapshot(, '', 'P_OPT_UNDERLYING_SECURITY=', 'IBM', '', '', '', '' )", Build(builder, false, ibm, "P_OPT_BID"));
         }
 
         [Fact]
@@ -94,6 +99,7 @@ namespace Bridebex.Tests
             Assert.Equal("d = F.ExtractBenchmarkDetail('AGG', 'P_PRICE', '', 'universeGroup', 'debt')",
                 Build(builder, false, Ids("Fixed Income Indices" + Field + "Bonds" + Field + "AGG"), Formula("P_PRICE")));
             Assert.Equal("d = F.ExtractBenchmarkDetail('SP50', 'P_PRICE', '')", Build(builder, false, Ids("Equity Indices" + Field + "SP50"), Formula("P_PRICE")));
+            Assert.Equal("d = 'AAPL'", Build(builder, false, Ids("AAPL"), ""));
         }
 
         [Fact]
@@ -102,7 +108,7 @@ namespace Bridebex.Tests
             string formula = Formula("P_NAME('a\"b')");
 
             Assert.Equal(@"d = F.ExtractDataSnapshot('IBM', 'P_NAME(''a\""b'')', '')", Build(new MatlabFactletBuilder("d", Config()), false, Ids("E" + Field + "IBM"), formula));
-            Assert.Equal(@"d = F.ExtractDataSnapshot('IBM', 'P_NAME(\'a\\""b\')', '')", Build(new RFactletBuilder("d", Config()), false, Ids("E" + Field + "IBM"), formula));
+            Assert.Equal(@"d = F.ExtractDataSnapshot('IBM', 'P_NAME(\'a\""b\')', '')", Build(new RFactletBuilder("d", Config()), false, Ids("E" + Field + "IBM"), formula));
         }
     }
 }

@@ -18,9 +18,9 @@ namespace Bridebex.CustomEncoder
             d.Fallback = new DecoderReplacementFallback("?");
 
             // A fresh decoder is used for every call, so a multibyte sequence split across two
-            // calls is not joined.
-            char[] cArray = new char[d.GetCharCount(bytesUnknown,0,bytesUnknown.Length)];
-            d.GetChars(bytesUnknown, 0, bytesUnknown.Length, cArray , 0);
+            // calls is not joined; flushing turns its unfinished end into "?" instead of dropping it.
+            char[] cArray = new char[d.GetCharCount(bytesUnknown,0,bytesUnknown.Length, true)];
+            d.GetChars(bytesUnknown, 0, bytesUnknown.Length, cArray , 0, true);
 
             decoded = new string(cArray);
 
@@ -63,9 +63,9 @@ namespace Bridebex.CustomEncoder
         }
 
         /// <summary>
-        /// This is one less than the count of unread characters.
+        /// The count of unread characters.
         /// </summary>
-        public override int Remaining { get { return decoded.Length - index - 1; } }
+        public override int Remaining { get { return decoded.Length - index; } }
     }
 
     public class ANSIFallbackDecoder : DecoderFallback
@@ -77,12 +77,12 @@ namespace Bridebex.CustomEncoder
         }
 
         /// <summary>
-        /// This declares at most one char per fallback, but Fallback can return more, for example
-        /// one per unknown byte.
+        /// Fallback returns at most one char per unknown byte, and the UTF-8 decoder hands it at
+        /// most the four bytes of one sequence.
         /// </summary>
         public override int MaxCharCount
         {
-            get { return 1; }
+            get { return 4; }
         }
     }
 }

@@ -65,7 +65,7 @@ namespace Bridebex.FactletBuilder
         }
 
         /// <summary>
-        /// Each non-empty line of the downloaded list is "pattern|methodName". A line without a '|'
+        /// Each non-blank line of the downloaded list is "pattern|methodName". A line without a '|'
         /// throws IndexOutOfRangeException, a repeated pattern throws ArgumentException from Add,
         /// and an unknown name throws from getCallBackForString. Only WebException falls back to
         /// the built-in table.
@@ -77,7 +77,8 @@ namespace Bridebex.FactletBuilder
             {
                 String responseStream = getMappingsDoc();
                 // Only '\n' is split on, so a list with CRLF endings leaves '\r' on each method
-                // name; getCallBackForString trims it away.
+                // name, which getCallBackForString trims away, and on each blank line, which the
+                // loop skips.
                 lines = responseStream.Split('\n');
             }
             catch (System.Net.WebException)
@@ -91,7 +92,7 @@ namespace Bridebex.FactletBuilder
 
             foreach (String l in lines)
             {
-                if (l.Length > 0)
+                if (l.Trim().Length > 0)
                 {
                     String[] mapTokens = l.Split('|');
                     String regex = mapTokens[0];
@@ -202,9 +203,9 @@ namespace Bridebex.FactletBuilder
             {
                 String uri;
                 if (!config.getConfigBool(ConfigOptions.SP_BSBM))
-                    uri = "http://www.cyvelia.com/download/statlink/SideBarMappings/SideBarMappings/SideBarMappings/at_download/file";
+                    uri = "https://www.cyvelia.com/download/statlink/SideBarMappings/SideBarMappings/SideBarMappings/at_download/file";
                 else
-                    uri = "http://www.cyvelia.com/download/statlink/SideBarMappings/BetaSideBarMappings/BetaSideBarMappings/at_download/file";
+                    uri = "https://www.cyvelia.com/download/statlink/SideBarMappings/BetaSideBarMappings/BetaSideBarMappings/at_download/file";
                 return client.DownloadString(uri);
             }
             catch (System.Net.WebException)

@@ -14,7 +14,7 @@ namespace Bridebex.FactletBuilder
         /// </summary>
         protected override string replaceEscapedCharacters(string input)
         {
-            return input.Replace("\\", "\\\\").Replace("'", "\\'").Replace("\"", "\\\\\"");
+            return input.Replace("\\", "\\\\").Replace("'", "\\'").Replace("\"", "\\\"");
         }
     }
 }

@@ -77,8 +77,7 @@ namespace Bridebex.FactletBuilder
         }
 
         /// <summary>
-        /// An identifier made of a symbol alone has Types left null, so these scans throw
-        /// NullReferenceException for it.
+        /// An identifier made of a symbol alone has no types, so it is neither.
         /// </summary>
         public bool HasBenchmarkIds()
         {
@@ -104,6 +103,9 @@ namespace Bridebex.FactletBuilder
         public String LookUpArgValue(String argumentName)
         {
             // lookup value based on label
+            // A formula without FQL codes has no arguments.
+            if (Formulas[0].FqlCodes.Count == 0)
+                return null;
             foreach (Argument arg in Formulas[0].FqlCodes[0].Arguments)
             {
                 if (arg.Label.ToLower().Contains(argumentName.ToLower()))
@@ -268,7 +270,7 @@ namespace Bridebex.FactletBuilder
 
     public class Identifier
     {
-        public List<String> Types { get; private set; }
+        public List<String> Types { get; private set; } = new List<String>();
         public String Symbol { get; private set; }
 
         /// <summary>

@@ -87,7 +87,7 @@ namespace Bridebex.FactletBuilder
         protected override string CyveLiaEstimatesBrokerDetail(StatBarOutputWrapper factletStats)
         {
             // If no Display argument exists the comparison is simply false, giving the detail
-            // form. In DetailReco below, Trim on a missing Display throws instead.
+            // form. In DetailReco below, a missing Display gives the snapshot form.
             if (factletStats.LookUpArgValue("Display") == "SNAP")
                 return sidebarDataname + @" = F.EstimatesOnDemand(" + getIDs(factletStats) + @", '" + factletStats.LookUpArgValue("Item") + @"', 'BrokerSnapshot', '" + factletStats.LookUpArgValue("Day") + @"', 'fiscalperiod', '" + factletStats.LookUpArgValue("Year") + @"', 'periodtype', '" + factletStats.GetArgIndexValue(3) + @"', 'currency', '" + factletStats.LookUpArgValue("Currency") + @"')";
             return sidebarDataname + @" = F.EstimatesOnDemand(" + getIDs(factletStats) + @", '" + factletStats.LookUpArgValue("Item") + @"', 'BrokerDetail', '" + factletStats.StartDate() + @"', 'end', '" + factletStats.EndDate() + @"', 'fiscalperiod', '" + factletStats.LookUpArgValue("Year") + @"', 'periodtype', '" + factletStats.GetArgIndexValue(3) + @"', 'currency', '" + factletStats.LookUpArgValue("Currency") + @"')";
@@ -143,7 +143,7 @@ namespace Bridebex.FactletBuilder
 
         protected override string CyveLiaEstimatesDetailReco(StatBarOutputWrapper factletStats)
         {
-            if(factletStats.LookUpArgValue("Display").Trim().Equals("histo",StringComparison.InvariantCultureIgnoreCase))
+            if((factletStats.LookUpArgValue("Display") ?? "").Trim().Equals("histo",StringComparison.InvariantCultureIgnoreCase))
                 return sidebarDataname + @" = F.EstimatesOnDemand(" + getIDs(factletStats) + @", '" + factletStats.LookUpArgValue("Item") + @"', 'DetailReco', '" + factletStats.StartDate() + @"', 'end', '" + factletStats.EndDate() + @"')";
             return sidebarDataname + @" = F.EstimatesOnDemand(" + getIDs(factletStats) + @", '" + factletStats.LookUpArgValue("Item") + @"', 'DetailReco', '" + factletStats.LookUpArgValue("Day") + @"')";
         }
@@ -168,7 +168,7 @@ namespace Bridebex.FactletBuilder
         }
 
         /// <summary>
-        /// With no formula names, Substring gets -2 and throws ArgumentOutOfRangeException.
+        /// Gives "'A, B'" like getIDs, and "" with no formula names.
         /// </summary>
         protected override string getItems(StatBarOutputWrapper factletStats)
         {
@@ -177,7 +177,9 @@ namespace Bridebex.FactletBuilder
             {
                 ret += id + ", ";
             }
-            return ret.Substring(0, ret.Length - 2);
+            if (ret.Length > 0)
+                return "'" + ret.Substring(0, ret.Length - 2) + "'";
+            return ret;
         }
     }
 }

@@ -141,7 +141,7 @@ namespace Bridebex.Network
         /// <param name="columnNameLine">first input line received</param>
         protected void parseColumnNames(string columnNameLine)
         {
-            var columnNames = columnNameLine.Split(',');
+            var columnNames = columnNameLine.Split(delimiter);
 
             foreach (var cn in columnNames)
             {

@@ -37,8 +37,10 @@ namespace Bridebex.Network
                     }
                 }
 
-                // Unboxing needs the exact stored type: cells hold double or string, so asking for
-                // int or float from a double throws InvalidCastException.
+                // Unboxing needs the exact stored type: cells hold double or string, so int or
+                // float asked of a double is converted.
+                if ((typeof(T) == typeof(float) || typeof(T) == typeof(int)) && cells[col] is double)
+                    return (T)Convert.ChangeType(cells[col], typeof(T));
                 return (T)cells[col];
             }
             catch (InvalidCastException e)

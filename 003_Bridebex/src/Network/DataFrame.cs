@@ -173,6 +173,8 @@ namespace Bridebex.Network
 			{
 				int beginningOfError = input.IndexOf(delimiter, errorStart) + 1;
 				int endOfError = input.IndexOf(delimiter, beginningOfError);
+				if (endOfError < 0)
+					endOfError = input.Length;
 				
 				throw new CyveLiaQueryError(input.Substring(beginningOfError, endOfError - beginningOfError), input);
 			}

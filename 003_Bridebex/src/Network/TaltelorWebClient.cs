@@ -270,18 +270,18 @@ namespace Bridebex.Network
 
 			//We have to parse the Expires date manually becuase the parser fails with unfamiliar locales
 			//Likely cause is the fact that Thursday is Jue (Junio) in Spanish
-			//We just use the current thread since Chrome isn't affetcted by this.
+			//The dates are English on every server, so the invariant culture reads them.
 
-			string expiresString = "ddd, dd MMM-yyyy-HH:mm:ss";
-			// The expiry must match the exact pattern above once " GMT" is removed. A null
-			// provider means the current thread's culture is used for day and month names.
+			string[] expiresString = { "ddd, dd MMM yyyy HH:mm:ss", "ddd, dd-MMM-yyyy HH:mm:ss" };
+			// The expiry must match one of the cookie date patterns above once " GMT" is removed.
+			// Day and month names are English whatever the thread's culture, and the time is UTC.
 			string expiresValue = expires.Substring(expires.IndexOf('=') + 1).Replace(" GMT", "");
 
 			DateTime expiresDates = default(DateTime);
 			//parse the expiration date and time
 			try
 			{
-				expiresDates = DateTime.ParseExact(expiresValue, expiresString, null);
+				expiresDates = DateTime.ParseExact(expiresValue, expiresString, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AssumeUniversal);
 			} catch (Exception er) {
 				
 				var debug = er.Message;

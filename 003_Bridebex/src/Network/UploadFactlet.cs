@@ -46,8 +46,9 @@ namespace Bridebex.Network
         public override void Fetch(IDataFetch dataFetch, Bridebex.Interfaces.IDataTable dataTable)
         {
             // Drops the trailing '\n' left by the last complete row. With no data points added the
-            // string is empty and Substring throws; after a partial row it drops a '|' instead.
-            uploadData = uploadData.Substring(0, uploadData.Length - 1); // remove extra '\n'
+            // string stays empty; after a partial row it drops a '|' instead.
+            if (uploadData.Length > 0)
+                uploadData = uploadData.Substring(0, uploadData.Length - 1); // remove extra '\n'
             // Data is added only at fetch time so that every point added before this call is sent.
             addStringParameter("Data", uploadData);
             base.Fetch(dataFetch, dataTable);
@@ -79,9 +80,8 @@ namespace Bridebex.Network
 
         public void addDataPoint(double point)
         {
-            // Uses the current culture's formatting, so the decimal separator depends on the
-            // machine.
-            addDataPoint(point.ToString());
+            // The invariant culture keeps '.' as the decimal separator on every machine.
+            addDataPoint(point.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
     }
 }

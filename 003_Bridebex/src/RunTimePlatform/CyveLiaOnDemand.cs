@@ -195,11 +195,11 @@ namespace Bridebex.RunTimePlatform
                 return specialFolderFor3e;
             }
 
-            catch (Exception ex)
+            catch (Exception)
             {
-                // Any failure leaves this method as a plain Exception that carries only the
-                // original message, not the original exception type.
-                throw new Exception(ex.Message);
+                // Any failure leaves this method with its own type, so GetPathToConfig can
+                // answer an UnauthorizedAccessException with guidance.
+                throw;
             }
         }
 
@@ -212,9 +212,9 @@ namespace Bridebex.RunTimePlatform
             Assembly assm = Assembly.GetExecutingAssembly();
 
             string pathToConfigTxt = "PathToConfig.txt";
-            // When Location is not empty, the bare file name is used, so it is resolved against
-            // the current working directory.
-            if (assm != null && assm.Location == "")
+            // The file beside the library is used; only an assembly without a location (loaded
+            // from bytes) falls back to the current working directory.
+            if (assm != null && assm.Location != "")
                 pathToConfigTxt = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "PathToConfig.txt");
 
             try
@@ -264,7 +264,7 @@ namespace Bridebex.RunTimePlatform
                 return;
 
             string pathToConfigTxt = "PathToConfig.txt";
-            if (assm != null && assm.Location == "")
+            if (assm != null && assm.Location != "")
                 pathToConfigTxt = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "PathToConfig.txt");
 
             var oldConfigFile = Path.Combine(this.pathToConfig, "CyveLiaOnDemand.config");
@@ -408,9 +408,8 @@ namespace Bridebex.RunTimePlatform
             try
             {
                 string startupMessage = client.DownloadString("http://www.vendor.example/download/statlink/Plugin%203%20Software/NewVersionAvailable/NewVersionAvailable/NewVersionAvailable/at_download/file");
-                // The client is disposed only on success. The catches rethrow with a generic
-                // message and drop the original details.
-                client.Dispose();
+                // The client is disposed in finally. The catches rethrow with a generic message
+                // and drop the original details.
                 return startupMessage;
             }
             catch (WebException)
@@ -420,6 +419,10 @@ namespace Bridebex.RunTimePlatform
             catch (Exception)
             {
                 throw new Exception("Error getting message");
+            }
+            finally
+            {
+                client.Dispose();
             }
 
         }

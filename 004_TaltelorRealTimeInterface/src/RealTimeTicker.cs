@@ -209,7 +209,7 @@ namespace TaltelorRealTimeInterface
                                         realTime += "." + fieldValue.Substring(6, 3);
                                     }
                                     TimeSpan time = TimeSpan.Parse(realTime);
-                                    addToMap(fieldName, (object)time);
+                                    addToMap(fieldName, time);
                                 }
                                 catch (Exception)
                                 {

@@ -83,7 +83,7 @@ namespace Bridebex.Network
             {
                 ServicePointManager.SecurityProtocol = (SecurityProtocolType)Enum.Parse(typeof(SecurityProtocolType), config.getConfigString(ConfigOptions.SecurityProtocol));
                 client.Headers[HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(signIn()));
-                client.setCtr(config.getConfigInt(ConfigOptions.Timeout) * 1000);
+                client.setTimeout(config.getConfigInt(ConfigOptions.Timeout) * 1000);
                 log.addVerboseEvent("Fetching " + url);
                 if (useGet)
                     client.DownloadDataAsync(new Uri(url), receiver);

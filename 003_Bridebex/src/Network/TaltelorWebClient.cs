@@ -24,7 +24,7 @@ namespace Bridebex.Network
 		public TaltelorWebClient(IConfigManager config)
 		{
 			// Either completion clears the reservation and stops the timeout timer.
-			this.DownloadDataCompleted += disposeTimerEventUploadValues;
+			this.DownloadDataCompleted += disposeTimerEventDownloadData;
 			this.UploadValuesCompleted += disposeTimerEventUploadValues;
 			reserved = false;
 			log = null;
@@ -38,13 +38,13 @@ namespace Bridebex.Network
 				string proxyPassword = config.getConfigString(ConfigOptions.ProxyPassword);
 				string proxyPort = config.getConfigString(ConfigOptions.ProxyPort);
 				//proxy server must carry the http:// scheme
-				var httpProxyTLA = "http://";
-				if (proxyServer.Length >= httpProxyTLA.Length && proxyServer.Substring(0, httpProxyTLA.Length) == httpProxyTLA)
+				var httpScheme = "http://";
+				if (proxyServer.Length >= httpScheme.Length && proxyServer.Substring(0, httpScheme.Length) == httpScheme)
 				{
 				// the given http url contains "http://": OK
 				}
 				else {
-					proxyServer = httpProxyTLA + proxyServer; // a bare IP address
+					proxyServer = httpScheme + proxyServer; // a bare IP address
 				}
 
 				
@@ -67,7 +67,7 @@ namespace Bridebex.Network
 		{
 
 
-			this.DownloadDataCompleted += disposeTimerEventUploadValues;
+			this.DownloadDataCompleted += disposeTimerEventDownloadData;
 			this.UploadValuesCompleted += disposeTimerEventUploadValues;
 			reserved = false;
 			this.log = log;
@@ -82,13 +82,13 @@ namespace Bridebex.Network
 				string proxyPort = config.getConfigString(ConfigOptions.ProxyPort);
 
 				//proxy server must carry the http:// scheme
-				var httpProxyTLA = "http://";
-				if (proxyServer.Length >= httpProxyTLA.Length && proxyServer.Substring(0, httpProxyTLA.Length) == httpProxyTLA)
+				var httpScheme = "http://";
+				if (proxyServer.Length >= httpScheme.Length && proxyServer.Substring(0, httpScheme.Length) == httpScheme)
 				{
 					// the given http url contains "http://": OK
 				}
 				else {
-					proxyServer = httpProxyTLA + proxyServer; // a bare IP address
+					proxyServer = httpScheme + proxyServer; // a bare IP address
 				}
 
 				var proxyCredentials = new NetworkCredential { UserName = proxyUsername, Password = proxyPassword };
@@ -122,18 +122,18 @@ namespace Bridebex.Network
 			return reserved;
 		}
 
-		public void setCtr(int timeout)
+		public void setTimeout(int timeout)
 		{
 
 			// This is a one-shot timer: it fires once after timeout milliseconds, and the infinite
 			// period stops repeats. Each call replaces the previous timer without disposing it.
-			timeoutTimer = new Timer(on_timer,
+			timeoutTimer = new Timer(onTimer,
  null,
  timeout,
  Timeout.Infinite);
 		}
 
-		private void on_timer(Object state)
+		private void onTimer(Object state)
 		{
 			// The timer cancels only a request still running. If the request has already finished,
 			// it does nothing.
@@ -206,7 +206,7 @@ namespace Bridebex.Network
 			disposeTimer();
 		}
 
-		protected void disposeTimerEventUploadValues(object sender, DownloadDataCompletedEventArgs e)
+		protected void disposeTimerEventDownloadData(object sender, DownloadDataCompletedEventArgs e)
 		{
 			disposeTimer();
 		}
@@ -232,11 +232,11 @@ namespace Bridebex.Network
 
 			if (response is HttpWebResponse)
 			{
-				var httpWebReponse = (HttpWebResponse)response;
+				var httpWebResponse = (HttpWebResponse)response;
 				// Cookies are taken both from the parsed collection and from a manual parse of the
 				// Set-Cookie header. A failure in the manual parse is ignored, and the request
 				// still returns its response.
-				CookieContainer.Add(httpWebReponse.Cookies);
+				CookieContainer.Add(httpWebResponse.Cookies);
 
 				string strRespCookie = response.Headers[HttpResponseHeader.SetCookie];
 				if (strRespCookie != null)
@@ -272,20 +272,17 @@ namespace Bridebex.Network
 			//Likely cause is the fact that Thursday is Jue (Junio) in Spanish
 			//The dates are English on every server, so the invariant culture reads them.
 
-			string[] expiresString = { "ddd, dd MMM yyyy HH:mm:ss", "ddd, dd-MMM-yyyy HH:mm:ss" };
+			string[] expiresFormats = { "ddd, dd MMM yyyy HH:mm:ss", "ddd, dd-MMM-yyyy HH:mm:ss" };
 			// The expiry must match one of the cookie date patterns above once " GMT" is removed.
 			// Day and month names are English whatever the thread's culture, and the time is UTC.
 			string expiresValue = expires.Substring(expires.IndexOf('=') + 1).Replace(" GMT", "");
 
-			DateTime expiresDates = default(DateTime);
+			DateTime expiresDate = default(DateTime);
 			//parse the expiration date and time
 			try
 			{
-				expiresDates = DateTime.ParseExact(expiresValue, expiresString, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AssumeUniversal);
+				expiresDate = DateTime.ParseExact(expiresValue, expiresFormats, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AssumeUniversal);
 			} catch (Exception er) {
-				
-				var debug = er.Message;
-
 				throw er;
 			}
 
@@ -313,7 +310,7 @@ namespace Bridebex.Network
 				Name = name,
 				Value = value,
 				Domain = domain,
-				Expires = expiresDates,
+				Expires = expiresDate,
 				HttpOnly = true,
 				Secure = true,
 				Path = path

@@ -150,15 +150,15 @@ namespace Bridebex.RunTimePlatform
                 string homeDriveName = GetHomeDrive();
                 // If HOMEPATH is unset, Combine throws and the outer catch falls back to the
                 // shared application-data folder.
-                string pathToConfig3e = System.IO.Path.Combine(System.Environment.GetEnvironmentVariable("HOMEPATH"), "CyveLiaOnDemand");
+                string homeConfigPath = System.IO.Path.Combine(System.Environment.GetEnvironmentVariable("HOMEPATH"), "CyveLiaOnDemand");
                 // The root of the home path is stripped and the launch drive is put in its place.
                 // For example, HOMEPATH "\Users\a" gives "\Users\a\CyveLiaOnDemand"; its root "\"
                 // has length 1, so with drive "D:\" the result is "D:\Users\a\CyveLiaOnDemand".
-                pathToConfig3e = System.IO.Path.Combine(homeDriveName, pathToConfig3e.Substring(System.IO.Path.GetPathRoot(pathToConfig3e).Length));
+                homeConfigPath = System.IO.Path.Combine(homeDriveName, homeConfigPath.Substring(System.IO.Path.GetPathRoot(homeConfigPath).Length));
                 try
                 {
-                    if (!System.IO.Directory.Exists(pathToConfig3e))
-                        System.IO.Directory.CreateDirectory(pathToConfig3e);
+                    if (!System.IO.Directory.Exists(homeConfigPath))
+                        System.IO.Directory.CreateDirectory(homeConfigPath);
                 }
                 catch
                 {
@@ -166,7 +166,7 @@ namespace Bridebex.RunTimePlatform
                     // failing.
                     return GetConfigPathInSpecialFolder();
                 }
-                return pathToConfig3e;
+                return homeConfigPath;
             }
             catch (Exception)
             {
@@ -181,18 +181,18 @@ namespace Bridebex.RunTimePlatform
         {
             try
             {
-                string specialFolderFor3e = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData), "CyveLiaOnDemand");
+                string specialFolderPath = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData), "CyveLiaOnDemand");
                 try
                 {
-                    if (!Directory.Exists(specialFolderFor3e))
-                        Directory.CreateDirectory(specialFolderFor3e);
+                    if (!Directory.Exists(specialFolderPath))
+                        Directory.CreateDirectory(specialFolderPath);
                 }
                 catch
                 {
                     // A failed create is reported with the target folder in the message.
-                    throw new UnauthorizedAccessException("Not able to create CyveLiaOnDemand folder in" + specialFolderFor3e);
+                    throw new UnauthorizedAccessException("Not able to create CyveLiaOnDemand folder in" + specialFolderPath);
                 }
-                return specialFolderFor3e;
+                return specialFolderPath;
             }
 
             catch (Exception)
@@ -407,10 +407,9 @@ namespace Bridebex.RunTimePlatform
             TaltelorWebClient client = new TaltelorWebClient(this.config);
             try
             {
-                string startupMessage = client.DownloadString("http://www.vendor.example/download/statlink/Plugin%203%20Software/NewVersionAvailable/NewVersionAvailable/NewVersionAvailable/at_download/file");
                 // The client is disposed in finally. The catches rethrow with a generic message
                 // and drop the original details.
-                return startupMessage;
+                return client.DownloadString("http://www.vendor.example/download/statlink/Plugin%203%20Software/NewVersionAvailable/NewVersionAvailable/NewVersionAvailable/at_download/file");
             }
             catch (WebException)
             {
@@ -434,8 +433,7 @@ namespace Bridebex.RunTimePlatform
         {
             // Fixing the calling thread's culture to en-US makes number and date text parse and
             // format the same way on every locale.
-            CultureInfo culture = new CultureInfo("en-US");
-            Thread.CurrentThread.CurrentCulture = culture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
 
             this.format = format;
             this.client = client;
@@ -468,8 +466,7 @@ namespace Bridebex.RunTimePlatform
         ///<param name = "configDict"></param>
         private void Initialize(bool intDates, string format, string client, Dictionary<string, string> configDict)
         {
-            CultureInfo culture = new CultureInfo("en-US");
-            Thread.CurrentThread.CurrentCulture = culture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
 
             this.format = format;
             this.client = client;
@@ -495,8 +492,7 @@ namespace Bridebex.RunTimePlatform
         /// </summary>
         protected void Initialize(bool intDates, string format, string client, string pathToConfig)
         {
-            CultureInfo culture = new CultureInfo("en-US");
-            Thread.CurrentThread.CurrentCulture = culture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
 
             this.format = format;
             this.client = client;

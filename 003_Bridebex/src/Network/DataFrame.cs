@@ -231,19 +231,19 @@ namespace Bridebex.Network
 		/// </summary>
 		public T[] getColumn<T>(int column)
 		{
-			T[] retReturn = new T[getNumberOfRows()];
+			T[] colReturn = new T[getNumberOfRows()];
 			int outputIndexer = 0;
 
 			foreach (string key in getIndices())
 			{
 				foreach (DataItem di in indexedItems[key])
 				{
-					retReturn[outputIndexer] = di.getCell<T>(column);
+					colReturn[outputIndexer] = di.getCell<T>(column);
 					outputIndexer++;
 				}
 			}
 			
-			return retReturn;
+			return colReturn;
 		}
 
 		public string getInput()

@@ -22,19 +22,18 @@ namespace Bridebex.Network
 		{
 			// A row is rejected unless it splits into exactly as many fields as there are column
 			// types.
-			List<String> lstr = Util.delimiterSplit(line, this.delimiter);
+			List<String> columns = Util.delimiterSplit(line, this.delimiter);
 
-			if (this.types.Count != lstr.Count){
+			if (this.types.Count != columns.Count){
 				throw new CyveLiaQueryError("Error with row, wrong number of columns", line);
 			}
 
 			this.cells = new List<Object>();
 			try
 			{
-				for (int i = 0; i < lstr.Count; i++)
+				for (int i = 0; i < columns.Count; i++)
 				{
-					String tmp = lstr[i];
-					this.cells.Add(parseCell(tmp, this.types[i]));
+					this.cells.Add(parseCell(columns[i], this.types[i]));
 				}
 			}
 			catch (FormatException fe)

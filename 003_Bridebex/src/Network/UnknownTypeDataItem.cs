@@ -42,8 +42,7 @@ namespace Bridebex.Network
             {
                 for (int i = 0; i < columns.Count; i++)
                 {
-                    String cell = ((String) columns[i]);
-                    parseCellAndAdd(cell);
+                    parseCellAndAdd(columns[i]);
                 } 
             }
             catch (FormatException e)

@@ -7,7 +7,7 @@ namespace Bridebex
     //a custom error for out of bounds errors. rather than use the built in C# errors
     public class ValueNotWithinBoundsException : Exception
     {
-        public ValueNotWithinBoundsException(string p) : base(p) { }
+        public ValueNotWithinBoundsException(string message) : base(message) { }
     }
 
     public class Util

@@ -75,11 +75,10 @@ namespace Bridebex.FactletBuilder
             String[] lines;
             try
             {
-                String responseStream = getMappingsDoc();
                 // Only '\n' is split on, so a list with CRLF endings leaves '\r' on each method
                 // name, which getCallBackForString trims away, and on each blank line, which the
                 // loop skips.
-                lines = responseStream.Split('\n');
+                lines = getMappingsDoc().Split('\n');
             }
             catch (System.Net.WebException)
             {
@@ -96,10 +95,10 @@ namespace Bridebex.FactletBuilder
                 {
                     String[] mapTokens = l.Split('|');
                     String regex = mapTokens[0];
-                    String methoda = mapTokens[1];
+                    String methodName = mapTokens[1];
 
-                    FactletBuilderCallback methodb = getCallBackForString(methoda);
-                    callbackList.Add(regex, methodb);
+                    FactletBuilderCallback callback = getCallBackForString(methodName);
+                    callbackList.Add(regex, callback);
                 }
             }
         }
